@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using Generic=Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
 using B1500DataModels=Agilent.B1500.DataModels;
 namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterface
 {
+	using Generic=Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
 	/// <remarks>
 	/// Class representing a unit of PGU resource descriptor.
 	/// </remarks>

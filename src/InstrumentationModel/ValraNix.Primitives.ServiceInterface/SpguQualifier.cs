@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using Generic=Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
 namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterface
 {
+	using Generic=Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
 	/// <summary>
 	/// Class representing a unit of SPGU resource qualifier.  
 	/// </summary>

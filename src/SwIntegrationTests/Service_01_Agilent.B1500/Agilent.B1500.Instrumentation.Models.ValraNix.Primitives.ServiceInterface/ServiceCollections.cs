@@ -1,12 +1,11 @@
 using System.Xml.Serialization;
 using Agilent.B1500;
 using Agilent.B1500.DataModels;
-using Agilent.B1500.DataModels.CategoryTheory;
 using Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
-using Spa = Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
 
 namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterface
 {
+	using Spa = Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
 	#region IHvSpgu Collection
 
 	public interface IHvSpguCollection : Spa.IChannelUnitCollection

@@ -1,0 +1,9 @@
+namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterface
+{
+	/// <summary>
+	/// The qualifier of a GNDU.
+	/// </summary>
+	public interface IGnduQualifier
+	{
+	}
+}
