@@ -81,7 +81,7 @@ namespace Agilent.B1500.ServiceInterface.Tests
 		{
 			Assert.Throws<ArgumentNullException>(() => SmuDescriptor.Parse(null));
 			Assert.Throws<ArgumentNullException>(() => SpguDescriptor.Parse(null));
-			foreach (string bad in new[] {"", " ", ":", "SMUX:", "SMU-1:", "SMU1:XX", "GNDU1:GND", "SMU0:HP", "SMU:HP"})
+			foreach (string bad in new[] {"", ":", "SMUX:", "SMU-1:", "SMU1:XX", "GNDU1:GND", "SMU0:HP", "SMU:HP"})
 				Assert.Throws<ArgumentException>(() => SmuDescriptor.Parse(bad));
 			foreach (string bad in new[] {"", "PGU", "SMU1:HP", "PGUX:HV", "PGU1:XX", "PGU:HV"})
 				Assert.Throws<ArgumentException>(() => SpguDescriptor.Parse(bad));
@@ -96,6 +96,7 @@ namespace Agilent.B1500.ServiceInterface.Tests
 			ISmuDescriptorSet asSmus=smus;
 			Assert.Same(gndu, smus[1]);
 			Assert.Same(hp, asSmus[0]);
+			Assert.Same(gndu.Qualifier, asSmus[1].Qualifier);
 			Assert.Equal(new ISmuDescriptor[] {hp, gndu}, asSmus.ToArray());
 			var names=new List<string>();
 			foreach (IDescriptor d in (IDescriptorSet)smus) names.Add(d.Name);

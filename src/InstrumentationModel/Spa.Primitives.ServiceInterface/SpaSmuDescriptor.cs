@@ -85,7 +85,7 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
 		protected abstract string GetPrefix(SpaSmuQualifier qualifier);
 		protected override string GetName()
 		{
-			return (number!=0)? GetPrefix(qualifier)+number.ToString()+SuffixDelim+qualifier.Mnemonic : GetPrefix(qualifier)+SuffixDelim+qualifier.Mnemonic;
+			return GetPrefix(qualifier)+((number!=0)? number.ToString() : String.Empty)+SuffixDelim+qualifier.Mnemonic;
 		}
 		protected override IResourceQualifier GetQualifier()
 		{
