@@ -35,7 +35,7 @@ namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterf
 	public class VirtualSpguQualifier : SpguQualifier, IVirtualSpguQualifier
 	{
 		public VirtualSpguQualifier()
-			: this( (string)null )
+			: this( null )
 		{ }
 
 		public VirtualSpguQualifier( string symbol )
