@@ -174,6 +174,9 @@ namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterf
 			get {return base.GetNumber();}
 			set {base.SetNumber(value);}
 		}
+		/// <summary>
+		/// Get/set the Qulifier descriptor of SMU.
+		/// </summary>
 		[
 			XmlElement(typeof(VirtualSmuQualifier)),
 			XmlElement(typeof(SmuQualifier)),
@@ -184,9 +187,6 @@ namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterf
 			XmlElement(typeof(VsuQualifier)),
 			XmlElement(typeof(VmuQualifier))
 		]
-		/// <summary>
-		/// Get/set the Qulifier descriptor of SMU.
-		/// </summary>
 		public SmuQualifier Qualifier
 		{
 			get {return (SmuQualifier)base.GetSmuQualifier();}
