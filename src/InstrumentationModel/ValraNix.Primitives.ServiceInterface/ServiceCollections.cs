@@ -32,7 +32,7 @@ namespace Agilent.B1500.Instrumentation.Models.ValraNix.Primitives.ServiceInterf
 	}
 	#endregion
 
-	#region IVsmu Collection
+	#region IVsuSmu Collection
 	public interface IVsuSmuCollection : Spa.IChannelUnitCollection
 	{
 		IVsuSmu this[int index] {get;}
